@@ -4,6 +4,356 @@ namespace houseAgency {
     
     
     public partial class pubsDataSet : global::System.Data.DataSet {
+        private authorsDataTable tableauthors;
+        
+        private discountsDataTable tablediscounts;
+        
+        private employeeDataTable tableemployee;
+        
+        private jobsDataTable tablejobs;
+        
+        private pub_infoDataTable tablepub_info;
+        
+        private publishersDataTable tablepublishers;
+        
+        private royschedDataTable tableroysched;
+        
+        private salesDataTable tablesales;
+        
+        private storesDataTable tablestores;
+        
+        private titleauthorDataTable tabletitleauthor;
+        
+        private titlesDataTable tabletitles;
+        
+        private sysconstraintsDataTable tablesysconstraints;
+        
+        private syssegmentsDataTable tablesyssegments;
+        
+        private titleviewDataTable tabletitleview;
+        
+        private byroyaltyDataTable tablebyroyalty;
+        
+        private reptq1DataTable tablereptq1;
+        
+        private reptq2DataTable tablereptq2;
+        
+        private reptq3DataTable tablereptq3;
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public pubsDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public authorsDataTable authors {
+            get {
+                return this.tableauthors;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public discountsDataTable discounts {
+            get {
+                return this.tablediscounts;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public employeeDataTable employee {
+            get {
+                return this.tableemployee;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public jobsDataTable jobs {
+            get {
+                return this.tablejobs;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public pub_infoDataTable pub_info {
+            get {
+                return this.tablepub_info;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public publishersDataTable publishers {
+            get {
+                return this.tablepublishers;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public royschedDataTable roysched {
+            get {
+                return this.tableroysched;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public salesDataTable sales {
+            get {
+                return this.tablesales;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public storesDataTable stores {
+            get {
+                return this.tablestores;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public titleauthorDataTable titleauthor {
+            get {
+                return this.tabletitleauthor;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public titlesDataTable titles {
+            get {
+                return this.tabletitles;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public sysconstraintsDataTable sysconstraints {
+            get {
+                return this.tablesysconstraints;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public syssegmentsDataTable syssegments {
+            get {
+                return this.tablesyssegments;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public titleviewDataTable titleview {
+            get {
+                return this.tabletitleview;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public byroyaltyDataTable byroyalty {
+            get {
+                return this.tablebyroyalty;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public reptq1DataTable reptq1 {
+            get {
+                return this.tablereptq1;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public reptq2DataTable reptq2 {
+            get {
+                return this.tablereptq2;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public reptq3DataTable reptq3 {
+            get {
+                return this.tablereptq3;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void InitClass() {
+            this.DataSetName = "pubsDataSet";
+            this.tableauthors = new authorsDataTable();
+            base.Tables.Add(this.tableauthors);
+            this.tablediscounts = new discountsDataTable();
+            base.Tables.Add(this.tablediscounts);
+            this.tableemployee = new employeeDataTable();
+            base.Tables.Add(this.tableemployee);
+            this.tablejobs = new jobsDataTable();
+            base.Tables.Add(this.tablejobs);
+            this.tablepub_info = new pub_infoDataTable();
+            base.Tables.Add(this.tablepub_info);
+            this.tablepublishers = new publishersDataTable();
+            base.Tables.Add(this.tablepublishers);
+            this.tableroysched = new royschedDataTable();
+            base.Tables.Add(this.tableroysched);
+            this.tablesales = new salesDataTable();
+            base.Tables.Add(this.tablesales);
+            this.tablestores = new storesDataTable();
+            base.Tables.Add(this.tablestores);
+            this.tabletitleauthor = new titleauthorDataTable();
+            base.Tables.Add(this.tabletitleauthor);
+            this.tabletitles = new titlesDataTable();
+            base.Tables.Add(this.tabletitles);
+            this.tablesysconstraints = new sysconstraintsDataTable();
+            base.Tables.Add(this.tablesysconstraints);
+            this.tablesyssegments = new syssegmentsDataTable();
+            base.Tables.Add(this.tablesyssegments);
+            this.tabletitleview = new titleviewDataTable();
+            base.Tables.Add(this.tabletitleview);
+            this.tablebyroyalty = new byroyaltyDataTable();
+            base.Tables.Add(this.tablebyroyalty);
+            this.tablereptq1 = new reptq1DataTable();
+            base.Tables.Add(this.tablereptq1);
+            this.tablereptq2 = new reptq2DataTable();
+            base.Tables.Add(this.tablereptq2);
+            this.tablereptq3 = new reptq3DataTable();
+            base.Tables.Add(this.tablereptq3);
+        }
+        
+        public delegate void titleauthorRowChangeEventHandler(object sender, titleauthorRowChangeEvent e);
+        
+        public delegate void salesRowChangeEventHandler(object sender, salesRowChangeEvent e);
+        
+        public delegate void storesRowChangeEventHandler(object sender, storesRowChangeEvent e);
+        
+        public delegate void reptq3RowChangeEventHandler(object sender, reptq3RowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class titleauthorRowChangeEvent : global::System.EventArgs {
+            
+            private titleauthorRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public titleauthorRowChangeEvent(titleauthorRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public titleauthorRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class salesRowChangeEvent : global::System.EventArgs {
+            
+            private salesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public salesRowChangeEvent(salesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public salesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class storesRowChangeEvent : global::System.EventArgs {
+            
+            private storesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public storesRowChangeEvent(storesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public storesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class reptq3RowChangeEvent : global::System.EventArgs {
+            
+            private reptq3Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public reptq3RowChangeEvent(reptq3Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public reptq3Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -219,9 +569,177 @@ namespace houseAgency {
             public void RemovetitleauthorRow(titleauthorRow row) {
                 this.Rows.Remove(row);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType complexType = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence itemSequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                pubsDataSet dataSet = new pubsDataSet();
+                xs.Add(dataSet.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny schemaAny = new global::System.Xml.Schema.XmlSchemaAny();
+                schemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
+                schemaAny.MinOccurs = new decimal(0);
+                schemaAny.MaxOccurs = decimal.MaxValue;
+                schemaAny.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                itemSequence.Items.Add(schemaAny);
+                global::System.Xml.Schema.XmlSchemaAny diffgramAny = new global::System.Xml.Schema.XmlSchemaAny();
+                diffgramAny.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                diffgramAny.MinOccurs = new decimal(1);
+                diffgramAny.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                itemSequence.Items.Add(diffgramAny);
+                global::System.Xml.Schema.XmlSchemaAttribute namespaceAttribute = new global::System.Xml.Schema.XmlSchemaAttribute();
+                namespaceAttribute.Name = "namespace";
+                namespaceAttribute.FixedValue = dataSet.Namespace;
+                complexType.Attributes.Add(namespaceAttribute);
+                global::System.Xml.Schema.XmlSchemaAttribute tableTypeAttribute = new global::System.Xml.Schema.XmlSchemaAttribute();
+                tableTypeAttribute.Name = "tableTypeName";
+                tableTypeAttribute.FixedValue = "titleauthorDataTable";
+                complexType.Attributes.Add(tableTypeAttribute);
+                complexType.Particle = itemSequence;
+                return complexType;
+            }
         }
 
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class salesDataTable : global::System.Data.DataTable, System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnstor_id;
+            
+            private global::System.Data.DataColumn columnord_num;
+            
+            private global::System.Data.DataColumn columnord_date;
+            
+            private global::System.Data.DataColumn columnqty;
+            
+            private global::System.Data.DataColumn columnpayterms;
+            
+            private global::System.Data.DataColumn columntitle_id;
+            
+            private salesRowChangeEventHandler ad;
+            
+            private salesRowChangeEventHandler ae;
+            
+            private salesRowChangeEventHandler af;
+            
+            private salesRowChangeEventHandler ag;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public salesDataTable() {
+                this.TableName = "sales";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal salesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected salesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn stor_idColumn {
+                get {
+                    return this.columnstor_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ord_numColumn {
+                get {
+                    return this.columnord_num;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ord_dateColumn {
+                get {
+                    return this.columnord_date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn qtyColumn {
+                get {
+                    return this.columnqty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn paytermsColumn {
+                get {
+                    return this.columnpayterms;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn title_idColumn {
+                get {
+                    return this.columntitle_id;
+                }
+            }
+            
+            public event salesRowChangeEventHandler salesRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ad += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ad -= value;
+                }
+            }
+            
+            public event salesRowChangeEventHandler salesRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ae += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ae -= value;
+                }
+            }
+            
+            public event salesRowChangeEventHandler salesRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.af += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.af -= value;
+                }
+            }
+            
+            public event salesRowChangeEventHandler salesRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ag += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ag -= value;
+                }
+            }
+            
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public salesRow AddsalesRow(string stor_id, string ord_num, System.DateTime ord_date, short qty, string payterms, string title_id) {
@@ -655,6 +1173,1447 @@ namespace houseAgency {
                 complexType.Attributes.Add(tableTypeAttribute);
                 complexType.Particle = itemSequence;
                 return complexType;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class reptq3DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnpub_id;
+            
+            private global::System.Data.DataColumn columntype;
+            
+            private global::System.Data.DataColumn columntitle_id;
+            
+            private global::System.Data.DataColumn columnprice;
+            
+            private reptq3RowChangeEventHandler bs;
+            
+            private reptq3RowChangeEventHandler bt;
+            
+            private reptq3RowChangeEventHandler bu;
+            
+            private reptq3RowChangeEventHandler bv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public reptq3DataTable() {
+                this.TableName = "reptq3";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal reptq3DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected reptq3DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn title_idColumn {
+                get {
+                    return this.columntitle_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn priceColumn {
+                get {
+                    return this.columnprice;
+                }
+            }
+            
+            public event reptq3RowChangeEventHandler reptq3RowChanging {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.bs += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.bs -= value;
+                }
+            }
+            
+            public event reptq3RowChangeEventHandler reptq3RowChanged {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.bt += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.bt -= value;
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class reptq3Row : global::System.Data.DataRow {
+            
+            private reptq3DataTable tablereptq3;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal reptq3Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablereptq3 = ((reptq3DataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string pub_id {
+                get {
+                    try {
+                        return ((string)(this[this.tablereptq3.pub_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“reptq3”中列“pub_id”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablereptq3.pub_idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string type {
+                get {
+                    return ((string)(this[this.tablereptq3.typeColumn]));
+                }
+                set {
+                    this[this.tablereptq3.typeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string title_id {
+                get {
+                    return ((string)(this[this.tablereptq3.title_idColumn]));
+                }
+                set {
+                    this[this.tablereptq3.title_idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public decimal price {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablereptq3.priceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“reptq3”中列“price”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablereptq3.priceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public bool Ispub_idNull() {
+                return this.IsNull(this.tablereptq3.pub_idColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void Setpub_idNull() {
+                this[this.tablereptq3.pub_idColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public bool IspriceNull() {
+                return this.IsNull(this.tablereptq3.priceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void SetpriceNull() {
+                this[this.tablereptq3.priceColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class authorsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnau_id;
+            
+            private global::System.Data.DataColumn columnau_lname;
+            
+            private global::System.Data.DataColumn columnau_fname;
+            
+            private global::System.Data.DataColumn columnphone;
+            
+            private global::System.Data.DataColumn columnaddress;
+            
+            private global::System.Data.DataColumn columncity;
+            
+            private global::System.Data.DataColumn columnstate;
+            
+            private global::System.Data.DataColumn columnzip;
+            
+            private global::System.Data.DataColumn columncontract;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public authorsDataTable() {
+                this.TableName = "authors";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn au_idColumn {
+                get {
+                    return this.columnau_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn au_lnameColumn {
+                get {
+                    return this.columnau_lname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn au_fnameColumn {
+                get {
+                    return this.columnau_fname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn phoneColumn {
+                get {
+                    return this.columnphone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn addressColumn {
+                get {
+                    return this.columnaddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn cityColumn {
+                get {
+                    return this.columncity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn stateColumn {
+                get {
+                    return this.columnstate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn zipColumn {
+                get {
+                    return this.columnzip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn contractColumn {
+                get {
+                    return this.columncontract;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnau_id = new global::System.Data.DataColumn("au_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnau_id);
+                this.columnau_lname = new global::System.Data.DataColumn("au_lname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnau_lname);
+                this.columnau_fname = new global::System.Data.DataColumn("au_fname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnau_fname);
+                this.columnphone = new global::System.Data.DataColumn("phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnphone);
+                this.columnaddress = new global::System.Data.DataColumn("address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnaddress);
+                this.columncity = new global::System.Data.DataColumn("city", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncity);
+                this.columnstate = new global::System.Data.DataColumn("state", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstate);
+                this.columnzip = new global::System.Data.DataColumn("zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzip);
+                this.columncontract = new global::System.Data.DataColumn("contract", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncontract);
+                this.columnau_id.AllowDBNull = false;
+                this.columnau_lname.AllowDBNull = false;
+                this.columnau_fname.AllowDBNull = false;
+                this.columnphone.AllowDBNull = false;
+                this.columncontract.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new authorsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(authorsRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class discountsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columndiscounttype;
+            
+            private global::System.Data.DataColumn columnstor_id;
+            
+            private global::System.Data.DataColumn columnlowqty;
+            
+            private global::System.Data.DataColumn columnhighqty;
+            
+            private global::System.Data.DataColumn columndiscount;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public discountsDataTable() {
+                this.TableName = "discounts";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn discounttypeColumn {
+                get {
+                    return this.columndiscounttype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn stor_idColumn {
+                get {
+                    return this.columnstor_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn lowqtyColumn {
+                get {
+                    return this.columnlowqty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn highqtyColumn {
+                get {
+                    return this.columnhighqty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn discountColumn {
+                get {
+                    return this.columndiscount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columndiscounttype = new global::System.Data.DataColumn("discounttype", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndiscounttype);
+                this.columnstor_id = new global::System.Data.DataColumn("stor_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstor_id);
+                this.columnlowqty = new global::System.Data.DataColumn("lowqty", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlowqty);
+                this.columnhighqty = new global::System.Data.DataColumn("highqty", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhighqty);
+                this.columndiscount = new global::System.Data.DataColumn("discount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndiscount);
+                this.columndiscounttype.AllowDBNull = false;
+                this.columndiscount.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new discountsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(discountsRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class employeeDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnemp_id;
+            
+            private global::System.Data.DataColumn columnfname;
+            
+            private global::System.Data.DataColumn columnminit;
+            
+            private global::System.Data.DataColumn columnlname;
+            
+            private global::System.Data.DataColumn columnjob_id;
+            
+            private global::System.Data.DataColumn columnjob_lvl;
+            
+            private global::System.Data.DataColumn columnpub_id;
+            
+            private global::System.Data.DataColumn columnhire_date;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public employeeDataTable() {
+                this.TableName = "employee";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn emp_idColumn {
+                get {
+                    return this.columnemp_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fnameColumn {
+                get {
+                    return this.columnfname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn minitColumn {
+                get {
+                    return this.columnminit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn lnameColumn {
+                get {
+                    return this.columnlname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn job_idColumn {
+                get {
+                    return this.columnjob_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn job_lvlColumn {
+                get {
+                    return this.columnjob_lvl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn hire_dateColumn {
+                get {
+                    return this.columnhire_date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnemp_id = new global::System.Data.DataColumn("emp_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnemp_id);
+                this.columnfname = new global::System.Data.DataColumn("fname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfname);
+                this.columnminit = new global::System.Data.DataColumn("minit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnminit);
+                this.columnlname = new global::System.Data.DataColumn("lname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlname);
+                this.columnjob_id = new global::System.Data.DataColumn("job_id", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjob_id);
+                this.columnjob_lvl = new global::System.Data.DataColumn("job_lvl", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjob_lvl);
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columnhire_date = new global::System.Data.DataColumn("hire_date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhire_date);
+                this.columnemp_id.AllowDBNull = false;
+                this.columnfname.AllowDBNull = false;
+                this.columnlname.AllowDBNull = false;
+                this.columnjob_id.AllowDBNull = false;
+                this.columnpub_id.AllowDBNull = false;
+                this.columnhire_date.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new employeeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(employeeRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class jobsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnjob_id;
+            
+            private global::System.Data.DataColumn columnjob_desc;
+            
+            private global::System.Data.DataColumn columnmin_lvl;
+            
+            private global::System.Data.DataColumn columnmax_lvl;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public jobsDataTable() {
+                this.TableName = "jobs";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn job_idColumn {
+                get {
+                    return this.columnjob_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn job_descColumn {
+                get {
+                    return this.columnjob_desc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn min_lvlColumn {
+                get {
+                    return this.columnmin_lvl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn max_lvlColumn {
+                get {
+                    return this.columnmax_lvl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnjob_id = new global::System.Data.DataColumn("job_id", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjob_id);
+                this.columnjob_desc = new global::System.Data.DataColumn("job_desc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjob_desc);
+                this.columnmin_lvl = new global::System.Data.DataColumn("min_lvl", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmin_lvl);
+                this.columnmax_lvl = new global::System.Data.DataColumn("max_lvl", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmax_lvl);
+                this.columnjob_id.AllowDBNull = false;
+                this.columnjob_desc.AllowDBNull = false;
+                this.columnmin_lvl.AllowDBNull = false;
+                this.columnmax_lvl.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new jobsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(jobsRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class pub_infoDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnpub_id;
+            
+            private global::System.Data.DataColumn columnlogo;
+            
+            private global::System.Data.DataColumn columnpr_info;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public pub_infoDataTable() {
+                this.TableName = "pub_info";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn logoColumn {
+                get {
+                    return this.columnlogo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pr_infoColumn {
+                get {
+                    return this.columnpr_info;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columnlogo = new global::System.Data.DataColumn("logo", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlogo);
+                this.columnpr_info = new global::System.Data.DataColumn("pr_info", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpr_info);
+                this.columnpub_id.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new pub_infoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(pub_infoRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class publishersDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnpub_id;
+            
+            private global::System.Data.DataColumn columnpub_name;
+            
+            private global::System.Data.DataColumn columncity;
+            
+            private global::System.Data.DataColumn columnstate;
+            
+            private global::System.Data.DataColumn columncountry;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public publishersDataTable() {
+                this.TableName = "publishers";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_nameColumn {
+                get {
+                    return this.columnpub_name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn cityColumn {
+                get {
+                    return this.columncity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn stateColumn {
+                get {
+                    return this.columnstate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn countryColumn {
+                get {
+                    return this.columncountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columnpub_name = new global::System.Data.DataColumn("pub_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_name);
+                this.columncity = new global::System.Data.DataColumn("city", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncity);
+                this.columnstate = new global::System.Data.DataColumn("state", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstate);
+                this.columncountry = new global::System.Data.DataColumn("country", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncountry);
+                this.columnpub_id.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new publishersRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(publishersRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class royschedDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columntitle_id;
+            
+            private global::System.Data.DataColumn columnlorange;
+            
+            private global::System.Data.DataColumn columnhirange;
+            
+            private global::System.Data.DataColumn columnroyalty;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public royschedDataTable() {
+                this.TableName = "roysched";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn title_idColumn {
+                get {
+                    return this.columntitle_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn lorangeColumn {
+                get {
+                    return this.columnlorange;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn hirangeColumn {
+                get {
+                    return this.columnhirange;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn royaltyColumn {
+                get {
+                    return this.columnroyalty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columntitle_id = new global::System.Data.DataColumn("title_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle_id);
+                this.columnlorange = new global::System.Data.DataColumn("lorange", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlorange);
+                this.columnhirange = new global::System.Data.DataColumn("hirange", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhirange);
+                this.columnroyalty = new global::System.Data.DataColumn("royalty", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnroyalty);
+                this.columntitle_id.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new royschedRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(royschedRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class titlesDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columntitle_id;
+            
+            private global::System.Data.DataColumn columntitle;
+            
+            private global::System.Data.DataColumn columntype;
+            
+            private global::System.Data.DataColumn columnpub_id;
+            
+            private global::System.Data.DataColumn columnprice;
+            
+            private global::System.Data.DataColumn columnadvance;
+            
+            private global::System.Data.DataColumn columnroyalty;
+            
+            private global::System.Data.DataColumn columnytd_sales;
+            
+            private global::System.Data.DataColumn columnnotes;
+            
+            private global::System.Data.DataColumn columnpubdate;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public titlesDataTable() {
+                this.TableName = "titles";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn title_idColumn {
+                get {
+                    return this.columntitle_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn titleColumn {
+                get {
+                    return this.columntitle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn priceColumn {
+                get {
+                    return this.columnprice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn advanceColumn {
+                get {
+                    return this.columnadvance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn royaltyColumn {
+                get {
+                    return this.columnroyalty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ytd_salesColumn {
+                get {
+                    return this.columnytd_sales;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn notesColumn {
+                get {
+                    return this.columnnotes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pubdateColumn {
+                get {
+                    return this.columnpubdate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columntitle_id = new global::System.Data.DataColumn("title_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle_id);
+                this.columntitle = new global::System.Data.DataColumn("title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columnprice = new global::System.Data.DataColumn("price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprice);
+                this.columnadvance = new global::System.Data.DataColumn("advance", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadvance);
+                this.columnroyalty = new global::System.Data.DataColumn("royalty", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnroyalty);
+                this.columnytd_sales = new global::System.Data.DataColumn("ytd_sales", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnytd_sales);
+                this.columnnotes = new global::System.Data.DataColumn("notes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnotes);
+                this.columnpubdate = new global::System.Data.DataColumn("pubdate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpubdate);
+                this.columntitle_id.AllowDBNull = false;
+                this.columntitle.AllowDBNull = false;
+                this.columntype.AllowDBNull = false;
+                this.columnpubdate.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new titlesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(titlesRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class sysconstraintsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnconstid;
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columncolid;
+            
+            private global::System.Data.DataColumn columnspare1;
+            
+            private global::System.Data.DataColumn columnstatus;
+            
+            private global::System.Data.DataColumn columnactions;
+            
+            private global::System.Data.DataColumn columnerror;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public sysconstraintsDataTable() {
+                this.TableName = "sysconstraints";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn constidColumn {
+                get {
+                    return this.columnconstid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn colidColumn {
+                get {
+                    return this.columncolid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn spare1Column {
+                get {
+                    return this.columnspare1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn statusColumn {
+                get {
+                    return this.columnstatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn actionsColumn {
+                get {
+                    return this.columnactions;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn errorColumn {
+                get {
+                    return this.columnerror;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnconstid = new global::System.Data.DataColumn("constid", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnconstid);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columncolid = new global::System.Data.DataColumn("colid", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncolid);
+                this.columnspare1 = new global::System.Data.DataColumn("spare1", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnspare1);
+                this.columnstatus = new global::System.Data.DataColumn("status", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstatus);
+                this.columnactions = new global::System.Data.DataColumn("actions", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnactions);
+                this.columnerror = new global::System.Data.DataColumn("error", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnerror);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sysconstraintsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(sysconstraintsRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class syssegmentsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnsegment;
+            
+            private global::System.Data.DataColumn columnname;
+            
+            private global::System.Data.DataColumn columnstatus;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public syssegmentsDataTable() {
+                this.TableName = "syssegments";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn segmentColumn {
+                get {
+                    return this.columnsegment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn nameColumn {
+                get {
+                    return this.columnname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn statusColumn {
+                get {
+                    return this.columnstatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnsegment = new global::System.Data.DataColumn("segment", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsegment);
+                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnname);
+                this.columnstatus = new global::System.Data.DataColumn("status", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstatus);
+                this.columnsegment.AllowDBNull = false;
+                this.columnname.AllowDBNull = false;
+                this.columnstatus.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new syssegmentsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(syssegmentsRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class titleviewDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columntitle;
+            
+            private global::System.Data.DataColumn columnau_ord;
+            
+            private global::System.Data.DataColumn columnau_lname;
+            
+            private global::System.Data.DataColumn columnprice;
+            
+            private global::System.Data.DataColumn columnytd_sales;
+            
+            private global::System.Data.DataColumn columnpub_id;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public titleviewDataTable() {
+                this.TableName = "titleview";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn titleColumn {
+                get {
+                    return this.columntitle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn au_ordColumn {
+                get {
+                    return this.columnau_ord;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn au_lnameColumn {
+                get {
+                    return this.columnau_lname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn priceColumn {
+                get {
+                    return this.columnprice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ytd_salesColumn {
+                get {
+                    return this.columnytd_sales;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columntitle = new global::System.Data.DataColumn("title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle);
+                this.columnau_ord = new global::System.Data.DataColumn("au_ord", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnau_ord);
+                this.columnau_lname = new global::System.Data.DataColumn("au_lname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnau_lname);
+                this.columnprice = new global::System.Data.DataColumn("price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprice);
+                this.columnytd_sales = new global::System.Data.DataColumn("ytd_sales", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnytd_sales);
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columntitle.AllowDBNull = false;
+                this.columnau_lname.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new titleviewRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(titleviewRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class byroyaltyDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnau_id;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public byroyaltyDataTable() {
+                this.TableName = "byroyalty";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn au_idColumn {
+                get {
+                    return this.columnau_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnau_id = new global::System.Data.DataColumn("au_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnau_id);
+                this.columnau_id.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new byroyaltyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(byroyaltyRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class reptq1DataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnpub_id;
+            
+            private global::System.Data.DataColumn columntitle_id;
+            
+            private global::System.Data.DataColumn columnprice;
+            
+            private global::System.Data.DataColumn columnpubdate;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public reptq1DataTable() {
+                this.TableName = "reptq1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn title_idColumn {
+                get {
+                    return this.columntitle_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn priceColumn {
+                get {
+                    return this.columnprice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pubdateColumn {
+                get {
+                    return this.columnpubdate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columntitle_id = new global::System.Data.DataColumn("title_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle_id);
+                this.columnprice = new global::System.Data.DataColumn("price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprice);
+                this.columnpubdate = new global::System.Data.DataColumn("pubdate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpubdate);
+                this.columntitle_id.AllowDBNull = false;
+                this.columnpubdate.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new reptq1Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(reptq1Row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class reptq2DataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columntype;
+            
+            private global::System.Data.DataColumn columnpub_id;
+            
+            private global::System.Data.DataColumn columntitle_id;
+            
+            private global::System.Data.DataColumn columnau_ord;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnytd_sales;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public reptq2DataTable() {
+                this.TableName = "reptq2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pub_idColumn {
+                get {
+                    return this.columnpub_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn title_idColumn {
+                get {
+                    return this.columntitle_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn au_ordColumn {
+                get {
+                    return this.columnau_ord;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ytd_salesColumn {
+                get {
+                    return this.columnytd_sales;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columntype = new global::System.Data.DataColumn("type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columntitle_id = new global::System.Data.DataColumn("title_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle_id);
+                this.columnau_ord = new global::System.Data.DataColumn("au_ord", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnau_ord);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnytd_sales = new global::System.Data.DataColumn("ytd_sales", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnytd_sales);
+                this.columntype.AllowDBNull = false;
+                this.columntitle_id.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new reptq2Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(reptq2Row);
             }
         }
     }
