@@ -38,6 +38,15 @@ public class SalesTableAdapterTests : IDisposable
         return table.FindBystor_idord_numtitle_id("7066", ord_num, "PS2091");
     }
 
+    // After an update that changed xunit1's qty, deleted xunit2 and added xunit3.
+    void AssertDatabaseHolds(short qty1, string payterms3)
+    {
+        pubsDataSet.salesDataTable read = adapter.GetData();
+        Assert.Equal(qty1, Find(read, "xunit1").qty);
+        Assert.Null(Find(read, "xunit2"));
+        Assert.Equal(payterms3, Find(read, "xunit3").payterms);
+    }
+
     [Fact]
     public void FillAndGetDataReturnTheTableRowsTyped()
     {
@@ -74,10 +83,7 @@ public class SalesTableAdapterTests : IDisposable
 
         Assert.Equal(3, adapter.Update(table));
 
-        pubsDataSet.salesDataTable read = adapter.GetData();
-        Assert.Equal((short)50, Find(read, "xunit1").qty);
-        Assert.Null(Find(read, "xunit2"));
-        Assert.Equal("ON invoice", Find(read, "xunit3").payterms);
+        AssertDatabaseHolds(50, "ON invoice");
     }
 
     [Fact]
@@ -96,10 +102,7 @@ public class SalesTableAdapterTests : IDisposable
         DataRow added = set.sales.AddsalesRow("7066", "xunit3", Day, 3, "Net 60", "PS2091");
         Assert.Equal(1, adapter.Update(new[] { added }));
 
-        pubsDataSet.salesDataTable read = adapter.GetData();
-        Assert.Equal((short)10, Find(read, "xunit1").qty);
-        Assert.Null(Find(read, "xunit2"));
-        Assert.Equal("Net 60", Find(read, "xunit3").payterms);
+        AssertDatabaseHolds(10, "Net 60");
     }
 
     [Fact]
@@ -122,7 +125,7 @@ public class SalesTableAdapterTests : IDisposable
         Assert.Equal(0, adapter.Update("7066", "xunit1", Day, 9, "Net 30", "PS2091", "7066", "xunit1", Day, 4, "Net 30", "PS2091"));
         Assert.Equal(1, adapter.Update("7066", "xunit1", Day, 9, "Net 60", "PS2091", "7066", "xunit1", Day, 5, "Net 30", "PS2091"));
         Assert.Equal(0, adapter.Delete("7066", "xunit1", Day, 5, "Net 30", "PS2091"));
-        Assert.Equal(9, Find(adapter.GetData(), "xunit1").qty);
+        Assert.Equal((short)9, Find(adapter.GetData(), "xunit1").qty);
         Assert.Equal(1, adapter.Delete("7066", "xunit1", Day, 9, "Net 60", "PS2091"));
         Assert.Null(Find(adapter.GetData(), "xunit1"));
     }
