@@ -174,6 +174,89 @@ namespace houseAgency {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override global::System.Data.DataSet Clone() {
+            pubsDataSet cln = ((pubsDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        internal void InitVars() {
+            this.tableauthors = ((authorsDataTable)(base.Tables["authors"]));
+            if ((this.tableauthors != null)) {
+                this.tableauthors.InitVars();
+            }
+            this.tablediscounts = ((discountsDataTable)(base.Tables["discounts"]));
+            if ((this.tablediscounts != null)) {
+                this.tablediscounts.InitVars();
+            }
+            this.tableemployee = ((employeeDataTable)(base.Tables["employee"]));
+            if ((this.tableemployee != null)) {
+                this.tableemployee.InitVars();
+            }
+            this.tablejobs = ((jobsDataTable)(base.Tables["jobs"]));
+            if ((this.tablejobs != null)) {
+                this.tablejobs.InitVars();
+            }
+            this.tablepub_info = ((pub_infoDataTable)(base.Tables["pub_info"]));
+            if ((this.tablepub_info != null)) {
+                this.tablepub_info.InitVars();
+            }
+            this.tablepublishers = ((publishersDataTable)(base.Tables["publishers"]));
+            if ((this.tablepublishers != null)) {
+                this.tablepublishers.InitVars();
+            }
+            this.tableroysched = ((royschedDataTable)(base.Tables["roysched"]));
+            if ((this.tableroysched != null)) {
+                this.tableroysched.InitVars();
+            }
+            this.tablesales = ((salesDataTable)(base.Tables["sales"]));
+            if ((this.tablesales != null)) {
+                this.tablesales.InitVars();
+            }
+            this.tablestores = ((storesDataTable)(base.Tables["stores"]));
+            if ((this.tablestores != null)) {
+                this.tablestores.InitVars();
+            }
+            this.tabletitleauthor = ((titleauthorDataTable)(base.Tables["titleauthor"]));
+            if ((this.tabletitleauthor != null)) {
+                this.tabletitleauthor.InitVars();
+            }
+            this.tabletitles = ((titlesDataTable)(base.Tables["titles"]));
+            if ((this.tabletitles != null)) {
+                this.tabletitles.InitVars();
+            }
+            this.tablesysconstraints = ((sysconstraintsDataTable)(base.Tables["sysconstraints"]));
+            if ((this.tablesysconstraints != null)) {
+                this.tablesysconstraints.InitVars();
+            }
+            this.tablesyssegments = ((syssegmentsDataTable)(base.Tables["syssegments"]));
+            if ((this.tablesyssegments != null)) {
+                this.tablesyssegments.InitVars();
+            }
+            this.tabletitleview = ((titleviewDataTable)(base.Tables["titleview"]));
+            if ((this.tabletitleview != null)) {
+                this.tabletitleview.InitVars();
+            }
+            this.tablebyroyalty = ((byroyaltyDataTable)(base.Tables["byroyalty"]));
+            if ((this.tablebyroyalty != null)) {
+                this.tablebyroyalty.InitVars();
+            }
+            this.tablereptq1 = ((reptq1DataTable)(base.Tables["reptq1"]));
+            if ((this.tablereptq1 != null)) {
+                this.tablereptq1.InitVars();
+            }
+            this.tablereptq2 = ((reptq2DataTable)(base.Tables["reptq2"]));
+            if ((this.tablereptq2 != null)) {
+                this.tablereptq2.InitVars();
+            }
+            this.tablereptq3 = ((reptq3DataTable)(base.Tables["reptq3"]));
+            if ((this.tablereptq3 != null)) {
+                this.tablereptq3.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -1461,6 +1544,26 @@ namespace houseAgency {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                authorsDataTable cln = ((authorsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnau_id = base.Columns["au_id"];
+                this.columnau_lname = base.Columns["au_lname"];
+                this.columnau_fname = base.Columns["au_fname"];
+                this.columnphone = base.Columns["phone"];
+                this.columnaddress = base.Columns["address"];
+                this.columncity = base.Columns["city"];
+                this.columnstate = base.Columns["state"];
+                this.columnzip = base.Columns["zip"];
+                this.columncontract = base.Columns["contract"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
                 this.columnau_id = new global::System.Data.DataColumn("au_id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnau_id);
@@ -1554,6 +1657,22 @@ namespace houseAgency {
                 get {
                     return this.columndiscount;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                discountsDataTable cln = ((discountsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columndiscounttype = base.Columns["discounttype"];
+                this.columnstor_id = base.Columns["stor_id"];
+                this.columnlowqty = base.Columns["lowqty"];
+                this.columnhighqty = base.Columns["highqty"];
+                this.columndiscount = base.Columns["discount"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -1669,6 +1788,25 @@ namespace houseAgency {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                employeeDataTable cln = ((employeeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnemp_id = base.Columns["emp_id"];
+                this.columnfname = base.Columns["fname"];
+                this.columnminit = base.Columns["minit"];
+                this.columnlname = base.Columns["lname"];
+                this.columnjob_id = base.Columns["job_id"];
+                this.columnjob_lvl = base.Columns["job_lvl"];
+                this.columnpub_id = base.Columns["pub_id"];
+                this.columnhire_date = base.Columns["hire_date"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
                 this.columnemp_id = new global::System.Data.DataColumn("emp_id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnemp_id);
@@ -1755,6 +1893,21 @@ namespace houseAgency {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                jobsDataTable cln = ((jobsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnjob_id = base.Columns["job_id"];
+                this.columnjob_desc = base.Columns["job_desc"];
+                this.columnmin_lvl = base.Columns["min_lvl"];
+                this.columnmax_lvl = base.Columns["max_lvl"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
                 this.columnjob_id = new global::System.Data.DataColumn("job_id", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnjob_id);
@@ -1819,6 +1972,20 @@ namespace houseAgency {
                 get {
                     return this.columnpr_info;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                pub_infoDataTable cln = ((pub_infoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnpub_id = base.Columns["pub_id"];
+                this.columnlogo = base.Columns["logo"];
+                this.columnpr_info = base.Columns["pr_info"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -1902,6 +2069,22 @@ namespace houseAgency {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                publishersDataTable cln = ((publishersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnpub_id = base.Columns["pub_id"];
+                this.columnpub_name = base.Columns["pub_name"];
+                this.columncity = base.Columns["city"];
+                this.columnstate = base.Columns["state"];
+                this.columncountry = base.Columns["country"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
                 this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpub_id);
@@ -1974,6 +2157,21 @@ namespace houseAgency {
                 get {
                     return this.columnroyalty;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                royschedDataTable cln = ((royschedDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columntitle_id = base.Columns["title_id"];
+                this.columnlorange = base.Columns["lorange"];
+                this.columnhirange = base.Columns["hirange"];
+                this.columnroyalty = base.Columns["royalty"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -2104,6 +2302,27 @@ namespace houseAgency {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                titlesDataTable cln = ((titlesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columntitle_id = base.Columns["title_id"];
+                this.columntitle = base.Columns["title"];
+                this.columntype = base.Columns["type"];
+                this.columnpub_id = base.Columns["pub_id"];
+                this.columnprice = base.Columns["price"];
+                this.columnadvance = base.Columns["advance"];
+                this.columnroyalty = base.Columns["royalty"];
+                this.columnytd_sales = base.Columns["ytd_sales"];
+                this.columnnotes = base.Columns["notes"];
+                this.columnpubdate = base.Columns["pubdate"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
                 this.columntitle_id = new global::System.Data.DataColumn("title_id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntitle_id);
@@ -2219,6 +2438,24 @@ namespace houseAgency {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                sysconstraintsDataTable cln = ((sysconstraintsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnconstid = base.Columns["constid"];
+                this.columnid = base.Columns["id"];
+                this.columncolid = base.Columns["colid"];
+                this.columnspare1 = base.Columns["spare1"];
+                this.columnstatus = base.Columns["status"];
+                this.columnactions = base.Columns["actions"];
+                this.columnerror = base.Columns["error"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
                 this.columnconstid = new global::System.Data.DataColumn("constid", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnconstid);
@@ -2285,6 +2522,20 @@ namespace houseAgency {
                 get {
                     return this.columnstatus;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                syssegmentsDataTable cln = ((syssegmentsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnsegment = base.Columns["segment"];
+                this.columnname = base.Columns["name"];
+                this.columnstatus = base.Columns["status"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -2379,6 +2630,23 @@ namespace houseAgency {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                titleviewDataTable cln = ((titleviewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columntitle = base.Columns["title"];
+                this.columnau_ord = base.Columns["au_ord"];
+                this.columnau_lname = base.Columns["au_lname"];
+                this.columnprice = base.Columns["price"];
+                this.columnytd_sales = base.Columns["ytd_sales"];
+                this.columnpub_id = base.Columns["pub_id"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
                 this.columntitle = new global::System.Data.DataColumn("title", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntitle);
@@ -2427,6 +2695,18 @@ namespace houseAgency {
                 get {
                     return this.columnau_id;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                byroyaltyDataTable cln = ((byroyaltyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnau_id = base.Columns["au_id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -2494,6 +2774,21 @@ namespace houseAgency {
                 get {
                     return this.columnpubdate;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                reptq1DataTable cln = ((reptq1DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnpub_id = base.Columns["pub_id"];
+                this.columntitle_id = base.Columns["title_id"];
+                this.columnprice = base.Columns["price"];
+                this.columnpubdate = base.Columns["pubdate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -2586,6 +2881,23 @@ namespace houseAgency {
                 get {
                     return this.columnytd_sales;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                reptq2DataTable cln = ((reptq2DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columntype = base.Columns["type"];
+                this.columnpub_id = base.Columns["pub_id"];
+                this.columntitle_id = base.Columns["title_id"];
+                this.columnau_ord = base.Columns["au_ord"];
+                this.columnName = base.Columns["Name"];
+                this.columnytd_sales = base.Columns["ytd_sales"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Xml;
 using System.Xml.Schema;
@@ -120,6 +121,34 @@ public class TypedDataSetTests
                 Assert.True((bool)isNull.Invoke(row, null), name);
                 var thrown = Assert.Throws<TargetInvocationException>(() => property.GetValue(row));
                 Assert.IsType<StrongTypingException>(thrown.InnerException);
+            }
+        }
+    }
+
+    // Copy and GetChanges, of the set and of each table: the typed tables and rows of the copy
+    // read the copied values.
+    [Fact]
+    public void CopiesOfTheSetAndItsTablesReadTheirRowsTyped()
+    {
+        var set = new pubsDataSet();
+        foreach (DataTable table in set.Tables)
+        {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns) row[column] = Sample(column.DataType);
+            table.Rows.Add(row);
+        }
+        var copy = (pubsDataSet)set.Copy();
+        var changes = (pubsDataSet)set.GetChanges();
+        foreach (DataTable table in set.Tables)
+        {
+            PropertyInfo typed = typeof(pubsDataSet).GetProperty(table.TableName);
+            foreach (DataTable read in new[] { (DataTable)typed.GetValue(copy), (DataTable)typed.GetValue(changes), table.Copy(), table.GetChanges() })
+            {
+                DataRow row = Assert.Single(read.Rows.Cast<DataRow>());
+                foreach (DataColumn column in table.Columns)
+                {
+                    Assert.Equal(Sample(column.DataType), row.GetType().GetProperty(column.ColumnName).GetValue(row));
+                }
             }
         }
     }
