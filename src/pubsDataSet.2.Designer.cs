@@ -17,11 +17,11 @@ namespace houseAgency {
             public event reptq3RowChangeEventHandler reptq3RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bu += value;
+                    this.reptq3RowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bu -= value;
+                    this.reptq3RowDeletingHandler -= value;
                 }
             }
             
@@ -31,11 +31,11 @@ namespace houseAgency {
             public event reptq3RowChangeEventHandler reptq3RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bv += value;
+                    this.reptq3RowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bv -= value;
+                    this.reptq3RowDeletedHandler -= value;
                 }
             }
             
@@ -155,8 +155,8 @@ namespace houseAgency {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bt != null)) {
-                    this.bt(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
+                if ((this.reptq3RowChangedHandler != null)) {
+                    this.reptq3RowChangedHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
                 }
             }
             
@@ -166,8 +166,8 @@ namespace houseAgency {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bs != null)) {
-                    this.bs(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
+                if ((this.reptq3RowChangingHandler != null)) {
+                    this.reptq3RowChangingHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
                 }
             }
             
@@ -177,8 +177,8 @@ namespace houseAgency {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bv != null)) {
-                    this.bv(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
+                if ((this.reptq3RowDeletedHandler != null)) {
+                    this.reptq3RowDeletedHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
                 }
             }
             
@@ -188,8 +188,8 @@ namespace houseAgency {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bu != null)) {
-                    this.bu(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
+                if ((this.reptq3RowDeletingHandler != null)) {
+                    this.reptq3RowDeletingHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
                 }
             }
             

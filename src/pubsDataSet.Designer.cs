@@ -699,13 +699,13 @@ namespace houseAgency {
             
             private global::System.Data.DataColumn columntitle_id;
             
-            private salesRowChangeEventHandler ad;
+            private salesRowChangeEventHandler salesRowChangingHandler;
             
-            private salesRowChangeEventHandler ae;
+            private salesRowChangeEventHandler salesRowChangedHandler;
             
-            private salesRowChangeEventHandler af;
+            private salesRowChangeEventHandler salesRowDeletingHandler;
             
-            private salesRowChangeEventHandler ag;
+            private salesRowChangeEventHandler salesRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public salesDataTable() {
@@ -782,44 +782,44 @@ namespace houseAgency {
             public event salesRowChangeEventHandler salesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ad += value;
+                    this.salesRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ad -= value;
+                    this.salesRowChangingHandler -= value;
                 }
             }
             
             public event salesRowChangeEventHandler salesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ae += value;
+                    this.salesRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ae -= value;
+                    this.salesRowChangedHandler -= value;
                 }
             }
             
             public event salesRowChangeEventHandler salesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.af += value;
+                    this.salesRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.af -= value;
+                    this.salesRowDeletingHandler -= value;
                 }
             }
             
             public event salesRowChangeEventHandler salesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ag += value;
+                    this.salesRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ag -= value;
+                    this.salesRowDeletedHandler -= value;
                 }
             }
             
@@ -921,32 +921,32 @@ namespace houseAgency {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ae != null)) {
-                    this.ae(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
+                if ((this.salesRowChangedHandler != null)) {
+                    this.salesRowChangedHandler(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
+                if ((this.salesRowChangingHandler != null)) {
+                    this.salesRowChangingHandler(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ag != null)) {
-                    this.ag(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
+                if ((this.salesRowDeletedHandler != null)) {
+                    this.salesRowDeletedHandler(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.af != null)) {
-                    this.af(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
+                if ((this.salesRowDeletingHandler != null)) {
+                    this.salesRowDeletingHandler(this, new salesRowChangeEvent(((salesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -1274,13 +1274,13 @@ namespace houseAgency {
             
             private global::System.Data.DataColumn columnprice;
             
-            private reptq3RowChangeEventHandler bs;
+            private reptq3RowChangeEventHandler reptq3RowChangingHandler;
             
-            private reptq3RowChangeEventHandler bt;
+            private reptq3RowChangeEventHandler reptq3RowChangedHandler;
             
-            private reptq3RowChangeEventHandler bu;
+            private reptq3RowChangeEventHandler reptq3RowDeletingHandler;
             
-            private reptq3RowChangeEventHandler bv;
+            private reptq3RowChangeEventHandler reptq3RowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public reptq3DataTable() {
@@ -1343,22 +1343,22 @@ namespace houseAgency {
             public event reptq3RowChangeEventHandler reptq3RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bs += value;
+                    this.reptq3RowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bs -= value;
+                    this.reptq3RowChangingHandler -= value;
                 }
             }
             
             public event reptq3RowChangeEventHandler reptq3RowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bt += value;
+                    this.reptq3RowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bt -= value;
+                    this.reptq3RowChangedHandler -= value;
                 }
             }
             
