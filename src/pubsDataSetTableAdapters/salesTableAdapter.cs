@@ -72,7 +72,7 @@ namespace houseAgency.pubsDataSetTableAdapters
                 {
                     if (CommandCollection[i] != null)
                     {
-                        ((OdbcCommand)(CommandCollection[i])).Connection = value;
+                        CommandCollection[i].Connection = value;
                     }
                 }
             }
@@ -216,8 +216,7 @@ namespace houseAgency.pubsDataSetTableAdapters
                 dataTable.Clear();
             }
             // This is the number of rows the adapter added or refreshed in the table.
-            int returnValue = Adapter.Fill(dataTable);
-            return returnValue;
+            return Adapter.Fill(dataTable);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, true), DebuggerNonUserCode, HelpKeyword("vs.data.TableAdapter")]
@@ -271,7 +270,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.DeleteCommand.Parameters[0].Value = ((string)(Original_stor_id));
+                Adapter.DeleteCommand.Parameters[0].Value = Original_stor_id;
             }
             if ((Original_ord_num == null))
             {
@@ -279,17 +278,17 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.DeleteCommand.Parameters[1].Value = ((string)(Original_ord_num));
+                Adapter.DeleteCommand.Parameters[1].Value = Original_ord_num;
             }
-            Adapter.DeleteCommand.Parameters[2].Value = ((System.DateTime)(Original_ord_date));
-            Adapter.DeleteCommand.Parameters[3].Value = ((short)(Original_qty));
+            Adapter.DeleteCommand.Parameters[2].Value = Original_ord_date;
+            Adapter.DeleteCommand.Parameters[3].Value = Original_qty;
             if ((Original_payterms == null))
             {
                 throw new ArgumentNullException("Original_payterms");
             }
             else
             {
-                Adapter.DeleteCommand.Parameters[4].Value = ((string)(Original_payterms));
+                Adapter.DeleteCommand.Parameters[4].Value = Original_payterms;
             }
             if ((Original_title_id == null))
             {
@@ -297,7 +296,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.DeleteCommand.Parameters[5].Value = ((string)(Original_title_id));
+                Adapter.DeleteCommand.Parameters[5].Value = Original_title_id;
             }
             // The prior state is captured so that the finally block closes only a connection this
             // method opened itself. A connection the caller opened, for example around a
@@ -337,7 +336,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.InsertCommand.Parameters[0].Value = ((string)(stor_id));
+                Adapter.InsertCommand.Parameters[0].Value = stor_id;
             }
             if ((ord_num == null))
             {
@@ -345,17 +344,17 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.InsertCommand.Parameters[1].Value = ((string)(ord_num));
+                Adapter.InsertCommand.Parameters[1].Value = ord_num;
             }
-            Adapter.InsertCommand.Parameters[2].Value = ((System.DateTime)(ord_date));
-            Adapter.InsertCommand.Parameters[3].Value = ((short)(qty));
+            Adapter.InsertCommand.Parameters[2].Value = ord_date;
+            Adapter.InsertCommand.Parameters[3].Value = qty;
             if ((payterms == null))
             {
                 throw new ArgumentNullException("payterms");
             }
             else
             {
-                Adapter.InsertCommand.Parameters[4].Value = ((string)(payterms));
+                Adapter.InsertCommand.Parameters[4].Value = payterms;
             }
             if ((title_id == null))
             {
@@ -363,7 +362,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.InsertCommand.Parameters[5].Value = ((string)(title_id));
+                Adapter.InsertCommand.Parameters[5].Value = title_id;
             }
             // This follows the same open and close rule as Delete.
             System.Data.ConnectionState previousConnectionState = Adapter.InsertCommand.Connection.State;
@@ -398,7 +397,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[0].Value = ((string)(stor_id));
+                Adapter.UpdateCommand.Parameters[0].Value = stor_id;
             }
             if ((ord_num == null))
             {
@@ -406,17 +405,17 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[1].Value = ((string)(ord_num));
+                Adapter.UpdateCommand.Parameters[1].Value = ord_num;
             }
-            Adapter.UpdateCommand.Parameters[2].Value = ((System.DateTime)(ord_date));
-            Adapter.UpdateCommand.Parameters[3].Value = ((short)(qty));
+            Adapter.UpdateCommand.Parameters[2].Value = ord_date;
+            Adapter.UpdateCommand.Parameters[3].Value = qty;
             if ((payterms == null))
             {
                 throw new ArgumentNullException("payterms");
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[4].Value = ((string)(payterms));
+                Adapter.UpdateCommand.Parameters[4].Value = payterms;
             }
             if ((title_id == null))
             {
@@ -424,7 +423,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[5].Value = ((string)(title_id));
+                Adapter.UpdateCommand.Parameters[5].Value = title_id;
             }
             if ((Original_stor_id == null))
             {
@@ -432,7 +431,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[6].Value = ((string)(Original_stor_id));
+                Adapter.UpdateCommand.Parameters[6].Value = Original_stor_id;
             }
             if ((Original_ord_num == null))
             {
@@ -440,17 +439,17 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[7].Value = ((string)(Original_ord_num));
+                Adapter.UpdateCommand.Parameters[7].Value = Original_ord_num;
             }
-            Adapter.UpdateCommand.Parameters[8].Value = ((System.DateTime)(Original_ord_date));
-            Adapter.UpdateCommand.Parameters[9].Value = ((short)(Original_qty));
+            Adapter.UpdateCommand.Parameters[8].Value = Original_ord_date;
+            Adapter.UpdateCommand.Parameters[9].Value = Original_qty;
             if ((Original_payterms == null))
             {
                 throw new ArgumentNullException("Original_payterms");
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[10].Value = ((string)(Original_payterms));
+                Adapter.UpdateCommand.Parameters[10].Value = Original_payterms;
             }
             if ((Original_title_id == null))
             {
@@ -458,7 +457,7 @@ namespace houseAgency.pubsDataSetTableAdapters
             }
             else
             {
-                Adapter.UpdateCommand.Parameters[11].Value = ((string)(Original_title_id));
+                Adapter.UpdateCommand.Parameters[11].Value = Original_title_id;
             }
             // This follows the same open and close rule as Delete.
             System.Data.ConnectionState previousConnectionState = Adapter.UpdateCommand.Connection.State;
