@@ -1362,90 +1362,223 @@ namespace houseAgency {
                 }
             }
             
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class reptq3Row : global::System.Data.DataRow {
-            
-            private reptq3DataTable tablereptq3;
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            internal reptq3Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablereptq3 = ((reptq3DataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public string pub_id {
-                get {
-                    try {
-                        return ((string)(this[this.tablereptq3.pub_idColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("表“reptq3”中列“pub_id”的值为 DBNull。", e);
-                    }
+            /// <summary>
+            ///Represents the method that handles the <see cref="reptq3RowDeleting"/> events.
+            ///</summary>
+            public event reptq3RowChangeEventHandler reptq3RowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.reptq3RowDeletingHandler += value;
                 }
-                set {
-                    this[this.tablereptq3.pub_idColumn] = value;
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.reptq3RowDeletingHandler -= value;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public string type {
-                get {
-                    return ((string)(this[this.tablereptq3.typeColumn]));
+            /// <summary>
+            ///Represents the method that handles the <see cref="reptq3RowDeleted"/> events.
+            ///</summary>
+            public event reptq3RowChangeEventHandler reptq3RowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.reptq3RowDeletedHandler += value;
                 }
-                set {
-                    this[this.tablereptq3.typeColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public string title_id {
-                get {
-                    return ((string)(this[this.tablereptq3.title_idColumn]));
-                }
-                set {
-                    this[this.tablereptq3.title_idColumn] = value;
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.reptq3RowDeletedHandler -= value;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public decimal price {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablereptq3.priceColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("表“reptq3”中列“price”的值为 DBNull。", e);
-                    }
+            /// <summary>
+            ///Adds a <see cref="reptq3Row"/> row to the <see cref="reptq3DataTable"/>.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addreptq3Row(reptq3Row row) {
+                this.Rows.Add(row);
+            }
+            
+            /// <summary>
+            ///Creates and returns a new <see cref="reptq3Row"/> object.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public reptq3Row Addreptq3Row(string pub_id, string type, string title_id, decimal price) {
+                reptq3Row rowreptq3Row = ((reptq3Row)(this.NewRow()));
+                rowreptq3Row.ItemArray = new object[4] {
+                        pub_id,
+                        type,
+                        title_id,
+                        price};
+                this.Rows.Add(rowreptq3Row);
+                return rowreptq3Row;
+            }
+
+            /// <summary>
+            ///Finds a row by its key values.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public reptq3Row FindBytitle_id(string title_id) {
+                return ((reptq3Row)(this.Rows.Find(new object[1] {
+                            title_id})));
+            }
+            
+            /// <summary>
+            ///Gets an enumerator that can iterate through a collection.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            /// <summary>
+            ///Clones the structure of the <see cref="reptq3DataTable"/>, including all <see cref="reptq3DataTable"/> schemas and constraints.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                reptq3DataTable cln = ((reptq3DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            /// <summary>
+            ///Creates a new instance of the <see cref="reptq3DataTable"/> class.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new reptq3DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnpub_id = base.Columns["pub_id"];
+                this.columntype = base.Columns["type"];
+                this.columntitle_id = base.Columns["title_id"];
+                this.columnprice = base.Columns["price"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnpub_id = new global::System.Data.DataColumn("pub_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpub_id);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.columntitle_id = new global::System.Data.DataColumn("title_id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle_id);
+                this.columnprice = new global::System.Data.DataColumn("price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprice);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columntitle_id}, true));
+                this.columnpub_id.MaxLength = 4;
+                this.columntype.AllowDBNull = false;
+                this.columntype.MaxLength = 12;
+                this.columntitle_id.AllowDBNull = false;
+                this.columntitle_id.Unique = true;
+                this.columntitle_id.MaxLength = 6;
+            }
+            
+            /// <summary>
+            ///Creates a new <see cref="reptq3Row"/> object.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public reptq3Row Newreptq3Row() {
+                return ((reptq3Row)(this.NewRow()));
+            }
+            
+            /// <summary>
+            ///Creates a new row from an existing row.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new reptq3Row(builder);
+            }
+            
+            /// <summary>
+            ///Gets the row type.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(reptq3Row);
+            }
+            
+            /// <summary>
+            ///Raises the <see cref="reptq3RowChanged"/> event.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.reptq3RowChangedHandler != null)) {
+                    this.reptq3RowChangedHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
                 }
-                set {
-                    this[this.tablereptq3.priceColumn] = value;
+            }
+            
+            /// <summary>
+            ///Raises the <see cref="reptq3RowChanging"/> event.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.reptq3RowChangingHandler != null)) {
+                    this.reptq3RowChangingHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public bool Ispub_idNull() {
-                return this.IsNull(this.tablereptq3.pub_idColumn);
+            /// <summary>
+            ///Raises the <see cref="reptq3RowDeleted"/> event.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.reptq3RowDeletedHandler != null)) {
+                    this.reptq3RowDeletedHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
+                }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public void Setpub_idNull() {
-                this[this.tablereptq3.pub_idColumn] = global::System.Convert.DBNull;
+            /// <summary>
+            ///Raises the <see cref="reptq3RowDeleting"/> event.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.reptq3RowDeletingHandler != null)) {
+                    this.reptq3RowDeletingHandler(this, new reptq3RowChangeEvent(((reptq3Row)(e.Row)), e.Action));
+                }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public bool IspriceNull() {
-                return this.IsNull(this.tablereptq3.priceColumn);
+            /// <summary>
+            ///Removes a <see cref="reptq3Row"/> row from the <see cref="reptq3DataTable"/>.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removereptq3Row(reptq3Row row) {
+                this.Rows.Remove(row);
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            public void SetpriceNull() {
-                this[this.tablereptq3.priceColumn] = global::System.Convert.DBNull;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                pubsDataSet ds = new pubsDataSet();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "reptq3DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
             }
         }
 
